@@ -1,0 +1,81 @@
+using System;
+using System.Linq;
+
+namespace Unit1_implementation______
+{
+ 
+[Combinatorics]
+public class Unit1_implementation______
+{
+public static void Setup()
+{
+}
+public static long fcount(long n)
+{
+long result;
+long group=n;
+if(group == 0)
+{
+result = 1L;}
+else
+{
+result = group;}
+return result;
+}
+public static long CountPermutations(string[] first, string[] second, string[] third)
+{
+long result = default(long);
+var tmp_kol = first.Count();
+int this_group=0;
+if(tmp_kol != 0)
+{
+this_group += 1;}
+tmp_kol = second.Count();
+if(tmp_kol != 0)
+{
+this_group += 1;}
+tmp_kol = third.Count();
+if(tmp_kol != 0)
+{
+this_group += 1;}
+int n = this_group;
+switch(n - 0)
+{
+case 0:
+result = 1L;
+break;
+case 1:
+result = 1L;
+break;
+case 2:
+result = 2L;
+break;
+case 3:
+result = 6L;
+break;
+}
+return result;
+}
+public static long fgroups(string[] first, string[] second, string[] third)
+{
+long result;
+var tmp_kol = first.Count();
+int this_group=0;
+if(tmp_kol != 0)
+{
+this_group += 1;}
+tmp_kol = second.Count();
+if(tmp_kol != 0)
+{
+this_group += 1;}
+tmp_kol = third.Count();
+if(tmp_kol != 0)
+{
+this_group += 1;}
+result = this_group;
+return result;
+}
+}
+
+public class CombinatoricsAttribute: Attribute{}
+}

@@ -12,6 +12,10 @@ public static string[] ThirdGroup;
 public static string[] res;
 public static void Clear()
 {
+FirstGroup = new string[0];
+SecondGroup = new string[0];
+ThirdGroup = new string[0];
+res = new string[0];
 }
 }
 

@@ -9,6 +9,7 @@ public class Unit1_implementation______
 {
 public static void Setup()
 {
+Unit1.Unit1.Clear();
 }
 public static long fcount(long n)
 {

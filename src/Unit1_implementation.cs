@@ -14,13 +14,12 @@ Unit1.Unit1.Clear();
 public static long fcount(long n)
 {
 long result;
-long group=n;
-if(group == 0)
+if(n == 0)
 {
 result = 1L;}
 else
 {
-result = group;}
+result = n;}
 return result;
 }
 public static long CountPermutations(string[] first, string[] second, string[] third)

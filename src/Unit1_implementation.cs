@@ -38,8 +38,7 @@ tmp_kol = third.Count();
 if(tmp_kol != 0)
 {
 this_group += 1;}
-int n = this_group;
-switch(n - 0)
+switch(this_group)
 {
 case 0:
 result = 1L;

@@ -26,19 +26,19 @@ public static long CountPermutations(string[] first, string[] second, string[] t
 {
 long result = default(long);
 var tmp_kol = first.Count();
-int this_group=0;
+int group_count=0;
 if(tmp_kol != 0)
 {
-this_group += 1;}
+group_count += 1;}
 tmp_kol = second.Count();
 if(tmp_kol != 0)
 {
-this_group += 1;}
+group_count += 1;}
 tmp_kol = third.Count();
 if(tmp_kol != 0)
 {
-this_group += 1;}
-switch(this_group)
+group_count += 1;}
+switch(group_count)
 {
 case 0:
 result = 1L;
@@ -59,19 +59,19 @@ public static long fgroups(string[] first, string[] second, string[] third)
 {
 long result;
 var tmp_kol = first.Count();
-int this_group=0;
+int group_count=0;
 if(tmp_kol != 0)
 {
-this_group += 1;}
+group_count += 1;}
 tmp_kol = second.Count();
 if(tmp_kol != 0)
 {
-this_group += 1;}
+group_count += 1;}
 tmp_kol = third.Count();
 if(tmp_kol != 0)
 {
-this_group += 1;}
-result = this_group;
+group_count += 1;}
+result = group_count;
 return result;
 }
 }
